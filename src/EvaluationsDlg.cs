@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
-using qualeMex.Properties;
 using vsoftware_comman_api;
 using vsplclsapi;
 using vsplclsapi.Setting;
