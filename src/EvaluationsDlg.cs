@@ -87,12 +87,12 @@ namespace qualeMex
 		/// <summary>
 		/// Wired to CmdCntinue. It only closes the dialog so the evaluation carries on.
 		/// </summary>
-		private void HandleBuyNow(object sender, EventArgs e)
+		private void HandleContinue(object sender, EventArgs e)
 		{
 			base.Close();
 		}
 
-		private void HandleEvaluationLimitation(object sender, EventArgs e)
+		private void HandleBuyOnline(object sender, EventArgs e)
 		{
 			// Wired to CmdBuyonline. Process.Start is skipped when pd_buyurl equals the a.cg.amc()
 			// value, so only a URL other than that value is opened.
@@ -105,7 +105,7 @@ namespace qualeMex
 		/// <summary>
 		/// pd must be assigned before the form loads, or reading pd_title throws here.
 		/// </summary>
-		private void HandleForLoad(object sender, EventArgs e)
+		private void HandleLoad(object sender, EventArgs e)
 		{
 			lblpurchasepack.Text = pd.pd_title;
 		}
@@ -130,7 +130,7 @@ namespace qualeMex
 		/// <summary>
 		/// Wired to CmdCancel. If no LicenseLib was assigned, the click does nothing.
 		/// </summary>
-		private void HandleProvideSlicense(object sender, EventArgs e)
+		private void HandleRegister(object sender, EventArgs e)
 		{
 			if (_licenseLib != null)
 			{
@@ -251,7 +251,7 @@ namespace qualeMex
 			this.CmdBuyonline.Text = a.cg.apd();
 			this.CmdBuyonline.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
 			this.CmdBuyonline.UseVisualStyleBackColor = false;
-			this.CmdBuyonline.Click += new System.EventHandler(this.HandleEvaluationLimitation);
+			this.CmdBuyonline.Click += new System.EventHandler(this.HandleBuyOnline);
 			// 
 			// CmdCntinue
 			// 
@@ -266,7 +266,7 @@ namespace qualeMex
 			this.CmdCntinue.Text = a.cg.apf();
 			this.CmdCntinue.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
 			this.CmdCntinue.UseVisualStyleBackColor = false;
-			this.CmdCntinue.Click += new System.EventHandler(this.HandleBuyNow);
+			this.CmdCntinue.Click += new System.EventHandler(this.HandleContinue);
 			// 
 			// CmdCancel
 			// 
@@ -280,7 +280,7 @@ namespace qualeMex
 			this.CmdCancel.Text = a.cg.aph();
 			this.CmdCancel.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
 			this.CmdCancel.UseVisualStyleBackColor = false;
-			this.CmdCancel.Click += new System.EventHandler(this.HandleProvideSlicense);
+			this.CmdCancel.Click += new System.EventHandler(this.HandleRegister);
 			// 
 			// pictureBox1
 			// 
@@ -327,7 +327,7 @@ namespace qualeMex
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = a.cg.apk();
-			this.Load += new System.EventHandler(this.HandleForLoad);
+			this.Load += new System.EventHandler(this.HandleLoad);
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();
