@@ -21,17 +21,17 @@ namespace qualeMex
 		private IContainer components;
 		private System.Windows.Forms.Label lblpurchasepack;
 
-		private System.Windows.Forms.Button CmdCntinue;
+		private System.Windows.Forms.Button CmdContinue;
 
 		private System.Windows.Forms.Button CmdBuyonline;
 
-		private System.Windows.Forms.Button BTNPurchase;
+		private System.Windows.Forms.Button CmdExit;
 
 		private System.Windows.Forms.Panel panel1;
 		private System.Windows.Forms.Label lblconvertfeature;
 		private System.Windows.Forms.Label lblfeaturesupport;
 		private System.Windows.Forms.Label label1;
-		private System.Windows.Forms.Button CmdCancel;
+		private System.Windows.Forms.Button CmdRegister;
 		private System.Windows.Forms.PictureBox pictureBox1;
 		private System.Windows.Forms.Label lblPurchaseFullVer;
 
@@ -77,7 +77,7 @@ namespace qualeMex
 		}
 
 		/// <summary>
-		/// Wired to BTNPurchase. It ends the whole application, not just this dialog.
+		/// Wired to CmdExit. It ends the whole application, not just this dialog.
 		/// </summary>
 		private void ExitApp(object sender, EventArgs e)
 		{
@@ -85,7 +85,7 @@ namespace qualeMex
 		}
 
 		/// <summary>
-		/// Wired to CmdCntinue. It only closes the dialog so the evaluation carries on.
+		/// Wired to CmdContinue. It only closes the dialog so the evaluation carries on.
 		/// </summary>
 		private void HandleContinue(object sender, EventArgs e)
 		{
@@ -128,7 +128,7 @@ namespace qualeMex
 		}
 
 		/// <summary>
-		/// Wired to CmdCancel. If no LicenseLib was assigned, the click does nothing.
+		/// Wired to CmdRegister. If no LicenseLib was assigned, the click does nothing.
 		/// </summary>
 		private void HandleRegister(object sender, EventArgs e)
 		{
@@ -160,10 +160,10 @@ namespace qualeMex
 			this.lblconvertfeature = new System.Windows.Forms.Label();
 			this.lblfeaturesupport = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
-			this.BTNPurchase = new System.Windows.Forms.Button();
+			this.CmdExit = new System.Windows.Forms.Button();
 			this.CmdBuyonline = new System.Windows.Forms.Button();
-			this.CmdCntinue = new System.Windows.Forms.Button();
-			this.CmdCancel = new System.Windows.Forms.Button();
+			this.CmdContinue = new System.Windows.Forms.Button();
+			this.CmdRegister = new System.Windows.Forms.Button();
 			this.pictureBox1 = new System.Windows.Forms.PictureBox();
 			this.lblPurchaseFullVer = new System.Windows.Forms.Label();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
@@ -224,20 +224,20 @@ namespace qualeMex
 			this.label1.TabIndex = 20;
 			this.label1.Text = a.cg.aoz();
 			// 
-			// BTNPurchase
+			// CmdExit
 			// 
-			this.BTNPurchase.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(107)))), ((int)(((byte)(92)))), ((int)(((byte)(115)))));
-			this.BTNPurchase.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.BTNPurchase.ForeColor = System.Drawing.Color.White;
-			this.BTNPurchase.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.BTNPurchase.Location = new System.Drawing.Point(345, 177);
-			this.BTNPurchase.Name = a.cg.apa();
-			this.BTNPurchase.Size = new System.Drawing.Size(85, 31);
-			this.BTNPurchase.TabIndex = 6;
-			this.BTNPurchase.Text = a.cg.apb();
-			this.BTNPurchase.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-			this.BTNPurchase.UseVisualStyleBackColor = false;
-			this.BTNPurchase.Click += new System.EventHandler(this.ExitApp);
+			this.CmdExit.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(107)))), ((int)(((byte)(92)))), ((int)(((byte)(115)))));
+			this.CmdExit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.CmdExit.ForeColor = System.Drawing.Color.White;
+			this.CmdExit.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.CmdExit.Location = new System.Drawing.Point(345, 177);
+			this.CmdExit.Name = a.cg.apa();
+			this.CmdExit.Size = new System.Drawing.Size(85, 31);
+			this.CmdExit.TabIndex = 6;
+			this.CmdExit.Text = a.cg.apb();
+			this.CmdExit.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.CmdExit.UseVisualStyleBackColor = false;
+			this.CmdExit.Click += new System.EventHandler(this.ExitApp);
 			// 
 			// CmdBuyonline
 			// 
@@ -253,34 +253,34 @@ namespace qualeMex
 			this.CmdBuyonline.UseVisualStyleBackColor = false;
 			this.CmdBuyonline.Click += new System.EventHandler(this.HandleBuyOnline);
 			// 
-			// CmdCntinue
+			// CmdContinue
 			// 
-			this.CmdCntinue.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(75)))), ((int)(((byte)(181)))), ((int)(((byte)(73)))));
-			this.CmdCntinue.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.CmdCntinue.Font = new System.Drawing.Font(a.cg.amd(), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.CmdCntinue.ForeColor = System.Drawing.Color.White;
-			this.CmdCntinue.Location = new System.Drawing.Point(12, 175);
-			this.CmdCntinue.Name = a.cg.ape();
-			this.CmdCntinue.Size = new System.Drawing.Size(104, 32);
-			this.CmdCntinue.TabIndex = 4;
-			this.CmdCntinue.Text = a.cg.apf();
-			this.CmdCntinue.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
-			this.CmdCntinue.UseVisualStyleBackColor = false;
-			this.CmdCntinue.Click += new System.EventHandler(this.HandleContinue);
+			this.CmdContinue.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(75)))), ((int)(((byte)(181)))), ((int)(((byte)(73)))));
+			this.CmdContinue.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.CmdContinue.Font = new System.Drawing.Font(a.cg.amd(), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.CmdContinue.ForeColor = System.Drawing.Color.White;
+			this.CmdContinue.Location = new System.Drawing.Point(12, 175);
+			this.CmdContinue.Name = a.cg.ape();
+			this.CmdContinue.Size = new System.Drawing.Size(104, 32);
+			this.CmdContinue.TabIndex = 4;
+			this.CmdContinue.Text = a.cg.apf();
+			this.CmdContinue.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
+			this.CmdContinue.UseVisualStyleBackColor = false;
+			this.CmdContinue.Click += new System.EventHandler(this.HandleContinue);
 			// 
-			// CmdCancel
+			// CmdRegister
 			// 
-			this.CmdCancel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(75)))), ((int)(((byte)(181)))), ((int)(((byte)(73)))));
-			this.CmdCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.CmdCancel.ForeColor = System.Drawing.Color.White;
-			this.CmdCancel.Location = new System.Drawing.Point(227, 176);
-			this.CmdCancel.Name = a.cg.apg();
-			this.CmdCancel.Size = new System.Drawing.Size(113, 31);
-			this.CmdCancel.TabIndex = 43;
-			this.CmdCancel.Text = a.cg.aph();
-			this.CmdCancel.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-			this.CmdCancel.UseVisualStyleBackColor = false;
-			this.CmdCancel.Click += new System.EventHandler(this.HandleRegister);
+			this.CmdRegister.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(75)))), ((int)(((byte)(181)))), ((int)(((byte)(73)))));
+			this.CmdRegister.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.CmdRegister.ForeColor = System.Drawing.Color.White;
+			this.CmdRegister.Location = new System.Drawing.Point(227, 176);
+			this.CmdRegister.Name = a.cg.apg();
+			this.CmdRegister.Size = new System.Drawing.Size(113, 31);
+			this.CmdRegister.TabIndex = 43;
+			this.CmdRegister.Text = a.cg.aph();
+			this.CmdRegister.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.CmdRegister.UseVisualStyleBackColor = false;
+			this.CmdRegister.Click += new System.EventHandler(this.HandleRegister);
 			// 
 			// pictureBox1
 			// 
@@ -310,14 +310,14 @@ namespace qualeMex
 			this.ClientSize = new System.Drawing.Size(456, 218);
 			this.Controls.Add(this.lblPurchaseFullVer);
 			this.Controls.Add(this.pictureBox1);
-			this.Controls.Add(this.CmdCancel);
+			this.Controls.Add(this.CmdRegister);
 			this.Controls.Add(this.label1);
 			this.Controls.Add(this.lblfeaturesupport);
 			this.Controls.Add(this.lblconvertfeature);
 			this.Controls.Add(this.panel1);
-			this.Controls.Add(this.BTNPurchase);
+			this.Controls.Add(this.CmdExit);
 			this.Controls.Add(this.CmdBuyonline);
-			this.Controls.Add(this.CmdCntinue);
+			this.Controls.Add(this.CmdContinue);
 			this.Controls.Add(this.lblpurchasepack);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject(a.cg.anp())));
