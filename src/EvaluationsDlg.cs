@@ -89,7 +89,7 @@ namespace qualeMex
 		/// </summary>
 		private void HandleContinue(object sender, EventArgs e)
 		{
-			base.Close();
+			Close();
 		}
 
 		private void HandleBuyOnline(object sender, EventArgs e)
